@@ -18,4 +18,12 @@ public class DataProviderTests
     {
         Assert.Throws<NullReferenceException>(() => BugData.DataProvider.Instance("connection", "owner", "BugData.NoProvider"));
     }
+
+    [Fact]
+    public void BugBusinessInstanceChecksUserThroughBugDataProvider()
+    {
+        BugBusiness.DataProvider provider = BugBusiness.DataProvider.Instance("connection", "owner", "BugData.OracleDataProvider, BugData");
+        Assert.True(provider.CheckUser(new BugBusiness.User { Name = "Name", Password = "123" }));
+        Assert.False(provider.CheckUser(new BugBusiness.User { Name = "", Password = "123" }));
+    }
 }
