@@ -19,7 +19,7 @@ namespace BugData
             Type providerType = null;
             providerType = Type.GetType(providerTypeName);
             Type[] paramTypes = { typeof(string), typeof(string) };
-            object[] obj = { databaseOwner, connectionString };
+            object[] obj = { connectionString, databaseOwner };
             return (DataProvider)providerType.GetConstructor(paramTypes).Invoke(obj);
         }
     }

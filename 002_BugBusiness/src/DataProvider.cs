@@ -19,10 +19,8 @@ namespace BugBusiness
 
 			// Construct the provider of the given type
 			Type[] TArg3=new Type[2]{typeof(string),typeof(string)};		// Constructor signature types
-			// Arguments must match the constructor order (databaseOwner, connectionString), which
-			// is the reverse of this method's parameter order; swapping them would pass the owner
-			// as the connection string.
-			Object[] oArg3=new object[2]{databaseOwner,connectionString};	// Constructor parameters
+			// Arguments must match the constructor order (connectionString, databaseOwner)
+			Object[] oArg3=new object[2]{connectionString,databaseOwner};	// Constructor parameters
 
 			// Create instance of the provider and return
 			DataProvider dp=(DataProvider)providerType.GetConstructor(TArg3).Invoke(oArg3);
