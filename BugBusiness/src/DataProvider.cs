@@ -18,12 +18,12 @@ namespace BugBusiness
 			Type providerType=Type.GetType(providerTypeName);
 
 			// Construct the provider of the given type
-			Type[] TArg3=new Type[2]{typeof(string),typeof(string)};		// Constructor signature types
+			Type[] paramTypes=new Type[2]{typeof(string),typeof(string)};		// Constructor signature types
 			// Arguments must match the constructor order (connectionString, databaseOwner)
-			Object[] oArg3=new object[2]{connectionString,databaseOwner};	// Constructor parameters
+			Object[] args=new object[2]{connectionString,databaseOwner};	// Constructor parameters
 
 			// Create instance of the provider and return
-			DataProvider dp=(DataProvider)providerType.GetConstructor(TArg3).Invoke(oArg3);
+			DataProvider dp=(DataProvider)providerType.GetConstructor(paramTypes).Invoke(args);
 
 			return dp;
 		}
